@@ -8,7 +8,6 @@ using System.Security.Principal;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Drawing;
-using WinFormAnimation;
 using System.Net.Http;
 using System.Text.Json;
 using System.Net.NetworkInformation;
@@ -16,10 +15,7 @@ using System.Security.Cryptography;
 using System.Buffers;
 using System.Collections.Concurrent;
 using HidSharp;
-using TBoost2.HIDhelper;
-using LibreHardwareMonitor.Hardware;
 using System.Management;
-using Appwrite.Models;
 
 namespace TBoost2
 {

@@ -9,9 +9,7 @@ using System.Management;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
 using System.Windows.Forms;
-using Appwrite.Models;
 using Guna.UI2.WinForms;
-using LibreHardwareMonitor.Hardware;
 using Microsoft.Win32;
 
 namespace TBoost2;

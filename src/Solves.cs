@@ -13,7 +13,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Unicode;
 using System.Windows.Forms;
-using LibreHardwareMonitor.Hardware;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 
