@@ -11,6 +11,8 @@ namespace TBoost2
         {
             var tabs = new TabControl { Dock = DockStyle.Fill };
             AddPage(tabs, "BASIC", new BASIC());
+            AddPage(tabs, "GENERAL", new GENERAL());
+            AddPage(tabs, "Solves", new Solves());
             Controls.Add(tabs);
             ClientSize = new System.Drawing.Size(940, 500);
             Text = "TBoost2";

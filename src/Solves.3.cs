@@ -157,6 +157,7 @@ namespace TBoost2
             this.UIcentersecurity.Size = new System.Drawing.Size(80, 40);
             this.UIcentersecurity.TabIndex = 5;
             this.UIcentersecurity.Text = "Solve";
+            this.UIcentersecurity.Click += new System.EventHandler(this.UICENTERSECURITY);
             // 
             // label20
             // 

@@ -12,7 +12,7 @@ namespace TBoost2.Tests
             TabControl tabs = Ui.All<TabControl>(Ui.Window).Single();
 
             Assert.True(Ui.Window.Visible);
-            Assert.Equal(new[] { "BASIC" }, tabs.TabPages.Cast<TabPage>().Select(tab => tab.Controls.Cast<Control>().Single().Name));
+            Assert.Equal(new[] { "BASIC", "GENERAL", "Solves" }, tabs.TabPages.Cast<TabPage>().Select(tab => tab.Controls.Cast<Control>().Single().Name));
             Assert.All(tabs.TabPages.Cast<TabPage>(), tab => Assert.Equal(DockStyle.Fill, tab.Controls[0].Dock));
         }
     }
