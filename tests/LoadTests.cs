@@ -17,6 +17,11 @@ namespace TBoost2.Tests
         private const string Power = @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Power";
         private const string Mouse = @"HKEY_CURRENT_USER\Control Panel\Mouse";
 
+        private static byte[] Curve(string hex)
+        {
+            return hex.Split('-').Select(part => System.Convert.ToByte(part, 16)).ToArray();
+        }
+
         private static string[] SwitchesOn(MainWindow window, int tab, string page)
         {
             Ui.All<TabControl>(window).Single().SelectedIndex = tab;
@@ -29,11 +34,15 @@ namespace TBoost2.Tests
             Registry.SetValue(Sound, "Beep", "no");
             Registry.SetValue(Sound, "ExtendedSounds", "no");
             Registry.SetValue(DataCollection, "AllowTelemetry", 0);
+            Registry.SetValue(Mouse, "SmoothMouseXCurve", Curve("00-00-00-00-00-00-00-00-C0-CC-0C-00-00-00-00-00-80-99-19-00-00-00-00-00-40-66-26-00-00-00-00-00-00-33-33-00-00-00-00-00"));
+            Registry.SetValue(Mouse, "SmoothMouseYCurve", Curve("00-00-00-00-00-00-00-00-00-00-38-00-00-00-00-00-00-00-70-00-00-00-00-00-00-00-A8-00-00-00-00-00-00-00-E0-00-00-00-00-00"));
             using (MainWindow window = Ui.Open())
             {
                 Assert.Equal(32, Ui.All<Guna2ToggleSwitch>(Ui.Find<BASIC>(window, "BASIC")).Count());
-                Assert.Equal(new[] { "WINDOWS_SOUND_OFF" }, SwitchesOn(window, 0, "BASIC"));
+                Assert.Equal(new[] { "MOUSE_CURVE_XY", "WINDOWS_SOUND_OFF" }, SwitchesOn(window, 0, "BASIC"));
             }
+            Ui.Click(SwitchTests.Switch("BASIC", "MOUSE_CURVE_XY"));
+            Ui.Click(SwitchTests.Switch("BASIC", "MOUSE_CURVE_XY"));
             Registry.SetValue(Sound, "Beep", "yes");
             Registry.SetValue(Sound, "ExtendedSounds", "yes");
             Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Policies\Microsoft\Windows\DataCollection", true).DeleteValue("AllowTelemetry");
