@@ -193,7 +193,9 @@ namespace TBoost2
             FilteringEngine.Set(false);
             new Tweak(
                 Tweak.Service("mpssvc", 2),
-                (Policies + @"WindowsFirewall\StandardProfile", "EnableFirewall", 0, null)).Set(false);
+                (Policies + @"WindowsFirewall\DomainProfile", "EnableFirewall", 0, null),
+                (Policies + @"WindowsFirewall\StandardProfile", "EnableFirewall", 0, null),
+                (Policies + @"WindowsFirewall\PublicProfile", "EnableFirewall", 0, null)).Set(false);
         }
 
         private void PASSWORDLOGIN(object sender, EventArgs e)

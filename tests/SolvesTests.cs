@@ -31,7 +31,7 @@ namespace TBoost2.Tests
         [InlineData("DCOMerror", Hklm + @"SOFTWARE\Microsoft\Ole", "EnableDCOM", "N", "Y")]
         [InlineData("Microphone", Policies + @"Windows\AppPrivacy", "LetAppsAccessMicrophone", 2, null)]
         [InlineData("SSDoptimization", Control + "FileSystem", "DisableDeleteNotification", 1, 0)]
-        [InlineData("Firewall", Policies + @"WindowsFirewall\StandardProfile", "EnableFirewall", 0, null)]
+        [InlineData("Firewall", Policies + @"WindowsFirewall\PublicProfile", "EnableFirewall", 0, null)]
         [InlineData("UIcentersecurity", Services + "wscsvc", "Start", 4, 2)]
         [InlineData("WindowsAntivirus", Policies + "Windows Defender", "DisableAntiSpyware", 1, null)]
         [InlineData("Vr", Services + "MixedRealityOpenXRSvc", "Start", 4, 3)]
