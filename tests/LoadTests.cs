@@ -31,6 +31,7 @@ namespace TBoost2.Tests
         [Fact]
         public void Form1_Load_shows_on_only_the_switches_whose_tweak_is_fully_in_place()
         {
+            Guna2ToggleSwitch curve = SwitchTests.Switch("BASIC", "MOUSE_CURVE_XY");
             Registry.SetValue(Sound, "Beep", "no");
             Registry.SetValue(Sound, "ExtendedSounds", "no");
             Registry.SetValue(DataCollection, "AllowTelemetry", 0);
@@ -41,8 +42,8 @@ namespace TBoost2.Tests
                 Assert.Equal(32, Ui.All<Guna2ToggleSwitch>(Ui.Find<BASIC>(window, "BASIC")).Count());
                 Assert.Equal(new[] { "MOUSE_CURVE_XY", "WINDOWS_SOUND_OFF" }, SwitchesOn(window, 0, "BASIC"));
             }
-            Ui.Click(SwitchTests.Switch("BASIC", "MOUSE_CURVE_XY"));
-            Ui.Click(SwitchTests.Switch("BASIC", "MOUSE_CURVE_XY"));
+            Ui.Click(curve);
+            Ui.Click(curve);
             Registry.SetValue(Sound, "Beep", "yes");
             Registry.SetValue(Sound, "ExtendedSounds", "yes");
             Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Policies\Microsoft\Windows\DataCollection", true).DeleteValue("AllowTelemetry");
@@ -51,9 +52,9 @@ namespace TBoost2.Tests
         [Fact]
         public void Form2_Load_shows_on_the_switches_whose_tweak_is_in_place_and_the_tool_switches_off()
         {
+            Ui.Click(SwitchTests.Switch("GENERAL", "DISABLE_DYNAMIC_TICKS"));
             Registry.SetValue(Power, "HibernateEnabled", 0);
             Registry.SetValue(Mouse, "MouseHoverTime", "0");
-            Ui.Click(SwitchTests.Switch("GENERAL", "DISABLE_DYNAMIC_TICKS"));
             using (MainWindow window = Ui.Open())
             {
                 Assert.Equal(45, Ui.All<Guna2ToggleSwitch>(Ui.Find<GENERAL>(window, "GENERAL")).Count());
