@@ -12,41 +12,41 @@ namespace TBoost2
     {
         private void InitializeComponentPart5()
         {
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges47 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges48 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges49 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges50 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges51 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges52 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges53 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges54 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges55 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges56 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges57 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges58 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges59 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges60 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges61 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges62 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges63 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges64 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges65 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges66 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges67 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges68 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges69 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges70 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges71 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges72 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges73 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges74 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges75 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges76 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges77 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges78 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges79 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges80 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges81 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges47 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges48 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges49 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges50 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges51 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges52 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges53 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges54 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges55 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges56 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges57 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges58 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges59 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges60 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges61 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges62 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges63 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges64 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges65 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges66 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges67 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges68 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges69 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges70 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges71 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges72 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges73 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges74 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges75 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges76 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges77 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges78 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges79 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges80 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges81 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
             DISABLE_PRINTING.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
             DISABLE_PRINTING.UncheckedState.BorderRadius = 6;
             DISABLE_PRINTING.UncheckedState.FillColor = Color.FromArgb(45, 38, 64);
@@ -64,7 +64,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel23.Controls.Add(this.guna2HtmlLabel22);
             this.guna2CustomGradientPanel23.Controls.Add(this.panel23);
             this.guna2CustomGradientPanel23.Controls.Add(this.CUSTOM_EXPERIENCE_OFF);
-            this.guna2CustomGradientPanel23.CustomizableEdges = guna2CustomizableEdges51;
+            this.guna2CustomGradientPanel23.CustomizableEdges = customizableEdges51;
             this.guna2CustomGradientPanel23.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel23.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel23.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -72,14 +72,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel23.Location = new System.Drawing.Point(241, 632);
             this.guna2CustomGradientPanel23.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel23.Name = "guna2CustomGradientPanel23";
-            this.guna2CustomGradientPanel23.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges52;
+            this.guna2CustomGradientPanel23.ShadowDecoration.CustomizableEdges = customizableEdges52;
             this.guna2CustomGradientPanel23.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel23.TabIndex = 35;
             // 
             // guna2TextBox23
             // 
             this.guna2TextBox23.BorderThickness = 0;
-            this.guna2TextBox23.CustomizableEdges = guna2CustomizableEdges47;
+            this.guna2TextBox23.CustomizableEdges = customizableEdges47;
             this.guna2TextBox23.DefaultText = "⚙️";
             this.guna2TextBox23.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox23.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -96,7 +96,7 @@ namespace TBoost2
             this.guna2TextBox23.Name = "guna2TextBox23";
             this.guna2TextBox23.PlaceholderText = "";
             this.guna2TextBox23.SelectedText = "";
-            this.guna2TextBox23.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges48;
+            this.guna2TextBox23.ShadowDecoration.CustomizableEdges = customizableEdges48;
             this.guna2TextBox23.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox23.TabIndex = 10;
             this.guna2TextBox23.TextAlign = HorizontalAlignment.Center;
@@ -163,12 +163,12 @@ namespace TBoost2
             this.CUSTOM_EXPERIENCE_OFF.CheckedState.InnerBorderColor = Color.White;
             this.CUSTOM_EXPERIENCE_OFF.CheckedState.InnerColor = Color.White;
             this.CUSTOM_EXPERIENCE_OFF.Cursor = Cursors.Hand;
-            this.CUSTOM_EXPERIENCE_OFF.CustomizableEdges = guna2CustomizableEdges49;
+            this.CUSTOM_EXPERIENCE_OFF.CustomizableEdges = customizableEdges49;
             this.CUSTOM_EXPERIENCE_OFF.Location = new System.Drawing.Point(147, 98);
             this.CUSTOM_EXPERIENCE_OFF.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.CUSTOM_EXPERIENCE_OFF.Name = "CUSTOM_EXPERIENCE_OFF";
             this.CUSTOM_EXPERIENCE_OFF.ShadowDecoration.Color = Color.Indigo;
-            this.CUSTOM_EXPERIENCE_OFF.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges50;
+            this.CUSTOM_EXPERIENCE_OFF.ShadowDecoration.CustomizableEdges = customizableEdges50;
             this.CUSTOM_EXPERIENCE_OFF.Size = new System.Drawing.Size(40, 20);
             this.CUSTOM_EXPERIENCE_OFF.TabIndex = 0;
             this.CUSTOM_EXPERIENCE_OFF.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
@@ -188,7 +188,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel24.Controls.Add(this.guna2HtmlLabel23);
             this.guna2CustomGradientPanel24.Controls.Add(this.panel24);
             this.guna2CustomGradientPanel24.Controls.Add(this.UNINSTALL_CORTANA);
-            this.guna2CustomGradientPanel24.CustomizableEdges = guna2CustomizableEdges53;
+            this.guna2CustomGradientPanel24.CustomizableEdges = customizableEdges53;
             this.guna2CustomGradientPanel24.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel24.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel24.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -196,14 +196,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel24.Location = new System.Drawing.Point(17, 632);
             this.guna2CustomGradientPanel24.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel24.Name = "guna2CustomGradientPanel24";
-            this.guna2CustomGradientPanel24.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges54;
+            this.guna2CustomGradientPanel24.ShadowDecoration.CustomizableEdges = customizableEdges54;
             this.guna2CustomGradientPanel24.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel24.TabIndex = 32;
             // 
             // guna2TextBox24
             // 
             this.guna2TextBox24.BorderThickness = 0;
-            this.guna2TextBox24.CustomizableEdges = guna2CustomizableEdges55;
+            this.guna2TextBox24.CustomizableEdges = customizableEdges55;
             this.guna2TextBox24.DefaultText = "💻";
             this.guna2TextBox24.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox24.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -220,7 +220,7 @@ namespace TBoost2
             this.guna2TextBox24.Name = "guna2TextBox24";
             this.guna2TextBox24.PlaceholderText = "";
             this.guna2TextBox24.SelectedText = "";
-            this.guna2TextBox24.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges56;
+            this.guna2TextBox24.ShadowDecoration.CustomizableEdges = customizableEdges56;
             this.guna2TextBox24.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox24.TabIndex = 10;
             this.guna2TextBox24.TextAlign = HorizontalAlignment.Center;
@@ -287,12 +287,12 @@ namespace TBoost2
             this.UNINSTALL_CORTANA.CheckedState.InnerBorderColor = Color.White;
             this.UNINSTALL_CORTANA.CheckedState.InnerColor = Color.White;
             this.UNINSTALL_CORTANA.Cursor = Cursors.Hand;
-            this.UNINSTALL_CORTANA.CustomizableEdges = guna2CustomizableEdges57;
+            this.UNINSTALL_CORTANA.CustomizableEdges = customizableEdges57;
             this.UNINSTALL_CORTANA.Location = new System.Drawing.Point(147, 98);
             this.UNINSTALL_CORTANA.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.UNINSTALL_CORTANA.Name = "UNINSTALL_CORTANA";
             this.UNINSTALL_CORTANA.ShadowDecoration.Color = Color.Indigo;
-            this.UNINSTALL_CORTANA.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges58;
+            this.UNINSTALL_CORTANA.ShadowDecoration.CustomizableEdges = customizableEdges58;
             this.UNINSTALL_CORTANA.Size = new System.Drawing.Size(40, 20);
             this.UNINSTALL_CORTANA.TabIndex = 0;
             this.UNINSTALL_CORTANA.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
@@ -312,7 +312,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel25.Controls.Add(this.guna2HtmlLabel24);
             this.guna2CustomGradientPanel25.Controls.Add(this.panel25);
             this.guna2CustomGradientPanel25.Controls.Add(this.MOUSE_ACCELERATION_OFF);
-            this.guna2CustomGradientPanel25.CustomizableEdges = guna2CustomizableEdges59;
+            this.guna2CustomGradientPanel25.CustomizableEdges = customizableEdges59;
             this.guna2CustomGradientPanel25.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel25.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel25.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -320,14 +320,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel25.Location = new System.Drawing.Point(688, 757);
             this.guna2CustomGradientPanel25.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel25.Name = "guna2CustomGradientPanel25";
-            this.guna2CustomGradientPanel25.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges60;
+            this.guna2CustomGradientPanel25.ShadowDecoration.CustomizableEdges = customizableEdges60;
             this.guna2CustomGradientPanel25.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel25.TabIndex = 37;
             // 
             // guna2TextBox28
             // 
             this.guna2TextBox28.BorderThickness = 0;
-            this.guna2TextBox28.CustomizableEdges = guna2CustomizableEdges81;
+            this.guna2TextBox28.CustomizableEdges = customizableEdges81;
             this.guna2TextBox28.DefaultText = "⚙️";
             this.guna2TextBox28.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox28.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -344,7 +344,7 @@ namespace TBoost2
             this.guna2TextBox28.Name = "guna2TextBox28";
             this.guna2TextBox28.PlaceholderText = "";
             this.guna2TextBox28.SelectedText = "";
-            this.guna2TextBox28.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges61;
+            this.guna2TextBox28.ShadowDecoration.CustomizableEdges = customizableEdges61;
             this.guna2TextBox28.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox28.TabIndex = 10;
             this.guna2TextBox28.TextAlign = HorizontalAlignment.Center;
@@ -411,12 +411,12 @@ namespace TBoost2
             this.MOUSE_ACCELERATION_OFF.CheckedState.InnerBorderColor = Color.White;
             this.MOUSE_ACCELERATION_OFF.CheckedState.InnerColor = Color.White;
             this.MOUSE_ACCELERATION_OFF.Cursor = Cursors.Hand;
-            this.MOUSE_ACCELERATION_OFF.CustomizableEdges = guna2CustomizableEdges62;
+            this.MOUSE_ACCELERATION_OFF.CustomizableEdges = customizableEdges62;
             this.MOUSE_ACCELERATION_OFF.Location = new System.Drawing.Point(147, 98);
             this.MOUSE_ACCELERATION_OFF.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.MOUSE_ACCELERATION_OFF.Name = "MOUSE_ACCELERATION_OFF";
             this.MOUSE_ACCELERATION_OFF.ShadowDecoration.Color = Color.Indigo;
-            this.MOUSE_ACCELERATION_OFF.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges63;
+            this.MOUSE_ACCELERATION_OFF.ShadowDecoration.CustomizableEdges = customizableEdges63;
             this.MOUSE_ACCELERATION_OFF.Size = new System.Drawing.Size(40, 20);
             this.MOUSE_ACCELERATION_OFF.TabIndex = 0;
             this.MOUSE_ACCELERATION_OFF.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
@@ -436,7 +436,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel26.Controls.Add(this.guna2HtmlLabel25);
             this.guna2CustomGradientPanel26.Controls.Add(this.panel26);
             this.guna2CustomGradientPanel26.Controls.Add(this.DISABLE_MOUSE_KEYS);
-            this.guna2CustomGradientPanel26.CustomizableEdges = guna2CustomizableEdges64;
+            this.guna2CustomGradientPanel26.CustomizableEdges = customizableEdges64;
             this.guna2CustomGradientPanel26.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel26.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel26.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -444,14 +444,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel26.Location = new System.Drawing.Point(465, 757);
             this.guna2CustomGradientPanel26.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel26.Name = "guna2CustomGradientPanel26";
-            this.guna2CustomGradientPanel26.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges65;
+            this.guna2CustomGradientPanel26.ShadowDecoration.CustomizableEdges = customizableEdges65;
             this.guna2CustomGradientPanel26.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel26.TabIndex = 38;
             // 
             // guna2TextBox27
             // 
             this.guna2TextBox27.BorderThickness = 0;
-            this.guna2TextBox27.CustomizableEdges = guna2CustomizableEdges66;
+            this.guna2TextBox27.CustomizableEdges = customizableEdges66;
             this.guna2TextBox27.DefaultText = "🎨";
             this.guna2TextBox27.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox27.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -468,7 +468,7 @@ namespace TBoost2
             this.guna2TextBox27.Name = "guna2TextBox27";
             this.guna2TextBox27.PlaceholderText = "";
             this.guna2TextBox27.SelectedText = "";
-            this.guna2TextBox27.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges67;
+            this.guna2TextBox27.ShadowDecoration.CustomizableEdges = customizableEdges67;
             this.guna2TextBox27.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox27.TabIndex = 10;
             this.guna2TextBox27.TextAlign = HorizontalAlignment.Center;
@@ -535,12 +535,12 @@ namespace TBoost2
             this.DISABLE_MOUSE_KEYS.CheckedState.InnerBorderColor = Color.White;
             this.DISABLE_MOUSE_KEYS.CheckedState.InnerColor = Color.White;
             this.DISABLE_MOUSE_KEYS.Cursor = Cursors.Hand;
-            this.DISABLE_MOUSE_KEYS.CustomizableEdges = guna2CustomizableEdges68;
+            this.DISABLE_MOUSE_KEYS.CustomizableEdges = customizableEdges68;
             this.DISABLE_MOUSE_KEYS.Location = new System.Drawing.Point(147, 98);
             this.DISABLE_MOUSE_KEYS.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.DISABLE_MOUSE_KEYS.Name = "DISABLE_MOUSE_KEYS";
             this.DISABLE_MOUSE_KEYS.ShadowDecoration.Color = Color.Indigo;
-            this.DISABLE_MOUSE_KEYS.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges69;
+            this.DISABLE_MOUSE_KEYS.ShadowDecoration.CustomizableEdges = customizableEdges69;
             this.DISABLE_MOUSE_KEYS.Size = new System.Drawing.Size(40, 20);
             this.DISABLE_MOUSE_KEYS.TabIndex = 0;
             this.DISABLE_MOUSE_KEYS.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
@@ -560,7 +560,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel27.Controls.Add(this.guna2HtmlLabel26);
             this.guna2CustomGradientPanel27.Controls.Add(this.panel27);
             this.guna2CustomGradientPanel27.Controls.Add(this.DISABLE_STICKY_KEYS);
-            this.guna2CustomGradientPanel27.CustomizableEdges = guna2CustomizableEdges70;
+            this.guna2CustomGradientPanel27.CustomizableEdges = customizableEdges70;
             this.guna2CustomGradientPanel27.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel27.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel27.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -568,14 +568,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel27.Location = new System.Drawing.Point(241, 757);
             this.guna2CustomGradientPanel27.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel27.Name = "guna2CustomGradientPanel27";
-            this.guna2CustomGradientPanel27.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges71;
+            this.guna2CustomGradientPanel27.ShadowDecoration.CustomizableEdges = customizableEdges71;
             this.guna2CustomGradientPanel27.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel27.TabIndex = 39;
             // 
             // guna2TextBox26
             // 
             this.guna2TextBox26.BorderThickness = 0;
-            this.guna2TextBox26.CustomizableEdges = guna2CustomizableEdges72;
+            this.guna2TextBox26.CustomizableEdges = customizableEdges72;
             this.guna2TextBox26.DefaultText = "🎨";
             this.guna2TextBox26.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox26.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -592,7 +592,7 @@ namespace TBoost2
             this.guna2TextBox26.Name = "guna2TextBox26";
             this.guna2TextBox26.PlaceholderText = "";
             this.guna2TextBox26.SelectedText = "";
-            this.guna2TextBox26.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges73;
+            this.guna2TextBox26.ShadowDecoration.CustomizableEdges = customizableEdges73;
             this.guna2TextBox26.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox26.TabIndex = 10;
             this.guna2TextBox26.TextAlign = HorizontalAlignment.Center;
@@ -659,12 +659,12 @@ namespace TBoost2
             this.DISABLE_STICKY_KEYS.CheckedState.InnerBorderColor = Color.White;
             this.DISABLE_STICKY_KEYS.CheckedState.InnerColor = Color.White;
             this.DISABLE_STICKY_KEYS.Cursor = Cursors.Hand;
-            this.DISABLE_STICKY_KEYS.CustomizableEdges = guna2CustomizableEdges74;
+            this.DISABLE_STICKY_KEYS.CustomizableEdges = customizableEdges74;
             this.DISABLE_STICKY_KEYS.Location = new System.Drawing.Point(147, 98);
             this.DISABLE_STICKY_KEYS.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.DISABLE_STICKY_KEYS.Name = "DISABLE_STICKY_KEYS";
             this.DISABLE_STICKY_KEYS.ShadowDecoration.Color = Color.Indigo;
-            this.DISABLE_STICKY_KEYS.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges75;
+            this.DISABLE_STICKY_KEYS.ShadowDecoration.CustomizableEdges = customizableEdges75;
             this.DISABLE_STICKY_KEYS.Size = new System.Drawing.Size(40, 20);
             this.DISABLE_STICKY_KEYS.TabIndex = 0;
             this.DISABLE_STICKY_KEYS.UncheckedState.BorderColor = Color.FromArgb(45, 38, 64);
@@ -684,7 +684,7 @@ namespace TBoost2
             this.guna2CustomGradientPanel28.Controls.Add(this.guna2HtmlLabel27);
             this.guna2CustomGradientPanel28.Controls.Add(this.panel28);
             this.guna2CustomGradientPanel28.Controls.Add(this.DISABLE_FILTER_KEYS);
-            this.guna2CustomGradientPanel28.CustomizableEdges = guna2CustomizableEdges76;
+            this.guna2CustomGradientPanel28.CustomizableEdges = customizableEdges76;
             this.guna2CustomGradientPanel28.FillColor = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel28.FillColor2 = Color.FromArgb(30, 20, 45);
             this.guna2CustomGradientPanel28.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -692,14 +692,14 @@ namespace TBoost2
             this.guna2CustomGradientPanel28.Location = new System.Drawing.Point(17, 757);
             this.guna2CustomGradientPanel28.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.guna2CustomGradientPanel28.Name = "guna2CustomGradientPanel28";
-            this.guna2CustomGradientPanel28.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges77;
+            this.guna2CustomGradientPanel28.ShadowDecoration.CustomizableEdges = customizableEdges77;
             this.guna2CustomGradientPanel28.Size = new System.Drawing.Size(219, 120);
             this.guna2CustomGradientPanel28.TabIndex = 36;
             // 
             // guna2TextBox25
             // 
             this.guna2TextBox25.BorderThickness = 0;
-            this.guna2TextBox25.CustomizableEdges = guna2CustomizableEdges78;
+            this.guna2TextBox25.CustomizableEdges = customizableEdges78;
             this.guna2TextBox25.DefaultText = "🎨";
             this.guna2TextBox25.DisabledState.BorderColor = Color.FromArgb(30, 20, 45);
             this.guna2TextBox25.DisabledState.FillColor = Color.FromArgb(30, 20, 45);
@@ -716,7 +716,7 @@ namespace TBoost2
             this.guna2TextBox25.Name = "guna2TextBox25";
             this.guna2TextBox25.PlaceholderText = "";
             this.guna2TextBox25.SelectedText = "";
-            this.guna2TextBox25.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges79;
+            this.guna2TextBox25.ShadowDecoration.CustomizableEdges = customizableEdges79;
             this.guna2TextBox25.Size = new System.Drawing.Size(40, 22);
             this.guna2TextBox25.TabIndex = 10;
             this.guna2TextBox25.TextAlign = HorizontalAlignment.Center;
@@ -783,7 +783,7 @@ namespace TBoost2
             this.DISABLE_FILTER_KEYS.CheckedState.InnerBorderColor = Color.White;
             this.DISABLE_FILTER_KEYS.CheckedState.InnerColor = Color.White;
             this.DISABLE_FILTER_KEYS.Cursor = Cursors.Hand;
-            this.DISABLE_FILTER_KEYS.CustomizableEdges = guna2CustomizableEdges80;
+            this.DISABLE_FILTER_KEYS.CustomizableEdges = customizableEdges80;
         }
     }
 }

@@ -19,59 +19,59 @@ namespace TBoost2
         /// </summary>
         private void InitializeComponentPart4()
         {
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges53 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges1 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges2 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges3 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges4 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges5 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges6 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges7 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges8 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges9 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges10 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges11 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges12 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges13 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges14 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges15 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges16 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges17 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges18 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges19 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges20 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges21 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges22 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges23 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges24 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges25 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges26 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges27 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges28 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges29 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges30 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges31 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges32 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges33 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges34 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges35 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges36 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges37 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges38 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges39 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges40 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges41 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges42 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges43 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges44 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges45 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges46 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges47 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges48 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges49 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges50 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges51 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
-            Guna.UI2.WinForms.Suite.CustomizableEdges guna2CustomizableEdges52 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges53 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges1 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges2 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges3 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges4 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges5 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges6 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges7 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges8 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges9 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges10 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges11 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges12 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges13 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges14 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges15 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges16 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges17 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges18 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges19 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges20 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges21 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges22 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges23 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges24 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges25 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges26 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges27 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges28 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges29 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges30 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges31 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges32 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges33 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges34 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges35 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges36 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges37 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges38 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges39 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges40 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges41 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges42 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges43 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges44 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges45 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges46 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges47 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges48 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges49 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges50 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges51 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
+            Guna.UI2.WinForms.Suite.CustomizableEdges customizableEdges52 = new Guna.UI2.WinForms.Suite.CustomizableEdges();
             // 
             // IPv6
             // 
@@ -86,7 +86,7 @@ namespace TBoost2
             IPv6.ForeColor = Color.White;
             IPv6.Location = new Point(570, 6);
             IPv6.Name = "IPv6";
-            IPv6.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges53;
+            IPv6.ShadowDecoration.CustomizableEdges = customizableEdges53;
             IPv6.Size = new Size(80, 40);
             IPv6.TabIndex = 5;
             IPv6.Text = "Solve";
@@ -110,7 +110,7 @@ namespace TBoost2
             guna2CustomGradientPanel33.BorderRadius = 20;
             guna2CustomGradientPanel33.Controls.Add(VPNandsecurityprotocools);
             guna2CustomGradientPanel33.Controls.Add(label32);
-            guna2CustomGradientPanel33.CustomizableEdges = guna2CustomizableEdges1;
+            guna2CustomGradientPanel33.CustomizableEdges = customizableEdges1;
             guna2CustomGradientPanel33.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel33.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel33.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -118,7 +118,7 @@ namespace TBoost2
             guna2CustomGradientPanel33.Location = new Point(3, 1738);
             guna2CustomGradientPanel33.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel33.Name = "guna2CustomGradientPanel33";
-            guna2CustomGradientPanel33.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges2;
+            guna2CustomGradientPanel33.ShadowDecoration.CustomizableEdges = customizableEdges2;
             guna2CustomGradientPanel33.Size = new Size(675, 52);
             guna2CustomGradientPanel33.TabIndex = 68;
             // 
@@ -126,7 +126,7 @@ namespace TBoost2
             // 
             VPNandsecurityprotocools.BackColor = Color.FromArgb(30, 20, 45);
             VPNandsecurityprotocools.BorderRadius = 10;
-            VPNandsecurityprotocools.CustomizableEdges = guna2CustomizableEdges3;
+            VPNandsecurityprotocools.CustomizableEdges = customizableEdges3;
             VPNandsecurityprotocools.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             VPNandsecurityprotocools.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             VPNandsecurityprotocools.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -138,7 +138,7 @@ namespace TBoost2
             VPNandsecurityprotocools.ForeColor = Color.White;
             VPNandsecurityprotocools.Location = new Point(570, 6);
             VPNandsecurityprotocools.Name = "VPNandsecurityprotocools";
-            VPNandsecurityprotocools.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges4;
+            VPNandsecurityprotocools.ShadowDecoration.CustomizableEdges = customizableEdges4;
             VPNandsecurityprotocools.Size = new Size(80, 40);
             VPNandsecurityprotocools.TabIndex = 5;
             VPNandsecurityprotocools.Text = "Solve";
@@ -162,7 +162,7 @@ namespace TBoost2
             guna2CustomGradientPanel34.BorderRadius = 20;
             guna2CustomGradientPanel34.Controls.Add(WebDAV);
             guna2CustomGradientPanel34.Controls.Add(label33);
-            guna2CustomGradientPanel34.CustomizableEdges = guna2CustomizableEdges5;
+            guna2CustomGradientPanel34.CustomizableEdges = customizableEdges5;
             guna2CustomGradientPanel34.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel34.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel34.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -170,7 +170,7 @@ namespace TBoost2
             guna2CustomGradientPanel34.Location = new Point(3, 1794);
             guna2CustomGradientPanel34.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel34.Name = "guna2CustomGradientPanel34";
-            guna2CustomGradientPanel34.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges6;
+            guna2CustomGradientPanel34.ShadowDecoration.CustomizableEdges = customizableEdges6;
             guna2CustomGradientPanel34.Size = new Size(675, 52);
             guna2CustomGradientPanel34.TabIndex = 69;
             // 
@@ -178,7 +178,7 @@ namespace TBoost2
             // 
             WebDAV.BackColor = Color.FromArgb(30, 20, 45);
             WebDAV.BorderRadius = 10;
-            WebDAV.CustomizableEdges = guna2CustomizableEdges7;
+            WebDAV.CustomizableEdges = customizableEdges7;
             WebDAV.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             WebDAV.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             WebDAV.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -190,7 +190,7 @@ namespace TBoost2
             WebDAV.ForeColor = Color.White;
             WebDAV.Location = new Point(570, 6);
             WebDAV.Name = "WebDAV";
-            WebDAV.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges8;
+            WebDAV.ShadowDecoration.CustomizableEdges = customizableEdges8;
             WebDAV.Size = new Size(80, 40);
             WebDAV.TabIndex = 5;
             WebDAV.Text = "Solve";
@@ -214,7 +214,7 @@ namespace TBoost2
             guna2CustomGradientPanel35.BorderRadius = 20;
             guna2CustomGradientPanel35.Controls.Add(Camera);
             guna2CustomGradientPanel35.Controls.Add(label34);
-            guna2CustomGradientPanel35.CustomizableEdges = guna2CustomizableEdges9;
+            guna2CustomGradientPanel35.CustomizableEdges = customizableEdges9;
             guna2CustomGradientPanel35.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel35.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel35.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -222,7 +222,7 @@ namespace TBoost2
             guna2CustomGradientPanel35.Location = new Point(3, 1850);
             guna2CustomGradientPanel35.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel35.Name = "guna2CustomGradientPanel35";
-            guna2CustomGradientPanel35.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges10;
+            guna2CustomGradientPanel35.ShadowDecoration.CustomizableEdges = customizableEdges10;
             guna2CustomGradientPanel35.Size = new Size(675, 52);
             guna2CustomGradientPanel35.TabIndex = 70;
             // 
@@ -230,7 +230,7 @@ namespace TBoost2
             // 
             Camera.BackColor = Color.FromArgb(30, 20, 45);
             Camera.BorderRadius = 10;
-            Camera.CustomizableEdges = guna2CustomizableEdges11;
+            Camera.CustomizableEdges = customizableEdges11;
             Camera.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Camera.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Camera.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -242,7 +242,7 @@ namespace TBoost2
             Camera.ForeColor = Color.White;
             Camera.Location = new Point(570, 6);
             Camera.Name = "Camera";
-            Camera.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges12;
+            Camera.ShadowDecoration.CustomizableEdges = customizableEdges12;
             Camera.Size = new Size(80, 40);
             Camera.TabIndex = 5;
             Camera.Text = "Solve";
@@ -266,7 +266,7 @@ namespace TBoost2
             guna2CustomGradientPanel36.BorderRadius = 20;
             guna2CustomGradientPanel36.Controls.Add(MetaLink);
             guna2CustomGradientPanel36.Controls.Add(label35);
-            guna2CustomGradientPanel36.CustomizableEdges = guna2CustomizableEdges13;
+            guna2CustomGradientPanel36.CustomizableEdges = customizableEdges13;
             guna2CustomGradientPanel36.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel36.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel36.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -274,7 +274,7 @@ namespace TBoost2
             guna2CustomGradientPanel36.Location = new Point(3, 1906);
             guna2CustomGradientPanel36.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel36.Name = "guna2CustomGradientPanel36";
-            guna2CustomGradientPanel36.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges14;
+            guna2CustomGradientPanel36.ShadowDecoration.CustomizableEdges = customizableEdges14;
             guna2CustomGradientPanel36.Size = new Size(675, 52);
             guna2CustomGradientPanel36.TabIndex = 71;
             // 
@@ -282,7 +282,7 @@ namespace TBoost2
             // 
             MetaLink.BackColor = Color.FromArgb(30, 20, 45);
             MetaLink.BorderRadius = 10;
-            MetaLink.CustomizableEdges = guna2CustomizableEdges15;
+            MetaLink.CustomizableEdges = customizableEdges15;
             MetaLink.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             MetaLink.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             MetaLink.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -294,7 +294,7 @@ namespace TBoost2
             MetaLink.ForeColor = Color.White;
             MetaLink.Location = new Point(570, 6);
             MetaLink.Name = "MetaLink";
-            MetaLink.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges16;
+            MetaLink.ShadowDecoration.CustomizableEdges = customizableEdges16;
             MetaLink.Size = new Size(80, 40);
             MetaLink.TabIndex = 5;
             MetaLink.Text = "Solve";
@@ -318,7 +318,7 @@ namespace TBoost2
             guna2CustomGradientPanel37.BorderRadius = 20;
             guna2CustomGradientPanel37.Controls.Add(LanguageDownloadandChanging);
             guna2CustomGradientPanel37.Controls.Add(label36);
-            guna2CustomGradientPanel37.CustomizableEdges = guna2CustomizableEdges17;
+            guna2CustomGradientPanel37.CustomizableEdges = customizableEdges17;
             guna2CustomGradientPanel37.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel37.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel37.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -326,7 +326,7 @@ namespace TBoost2
             guna2CustomGradientPanel37.Location = new Point(3, 1962);
             guna2CustomGradientPanel37.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel37.Name = "guna2CustomGradientPanel37";
-            guna2CustomGradientPanel37.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges18;
+            guna2CustomGradientPanel37.ShadowDecoration.CustomizableEdges = customizableEdges18;
             guna2CustomGradientPanel37.Size = new Size(675, 52);
             guna2CustomGradientPanel37.TabIndex = 72;
             // 
@@ -334,7 +334,7 @@ namespace TBoost2
             // 
             LanguageDownloadandChanging.BackColor = Color.FromArgb(30, 20, 45);
             LanguageDownloadandChanging.BorderRadius = 10;
-            LanguageDownloadandChanging.CustomizableEdges = guna2CustomizableEdges19;
+            LanguageDownloadandChanging.CustomizableEdges = customizableEdges19;
             LanguageDownloadandChanging.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             LanguageDownloadandChanging.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             LanguageDownloadandChanging.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -346,7 +346,7 @@ namespace TBoost2
             LanguageDownloadandChanging.ForeColor = Color.White;
             LanguageDownloadandChanging.Location = new Point(570, 6);
             LanguageDownloadandChanging.Name = "LanguageDownloadandChanging";
-            LanguageDownloadandChanging.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges20;
+            LanguageDownloadandChanging.ShadowDecoration.CustomizableEdges = customizableEdges20;
             LanguageDownloadandChanging.Size = new Size(80, 40);
             LanguageDownloadandChanging.TabIndex = 5;
             LanguageDownloadandChanging.Text = "Solve";
@@ -370,7 +370,7 @@ namespace TBoost2
             guna2CustomGradientPanel38.BorderRadius = 20;
             guna2CustomGradientPanel38.Controls.Add(Proxy);
             guna2CustomGradientPanel38.Controls.Add(label37);
-            guna2CustomGradientPanel38.CustomizableEdges = guna2CustomizableEdges21;
+            guna2CustomGradientPanel38.CustomizableEdges = customizableEdges21;
             guna2CustomGradientPanel38.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel38.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel38.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -378,7 +378,7 @@ namespace TBoost2
             guna2CustomGradientPanel38.Location = new Point(3, 2018);
             guna2CustomGradientPanel38.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel38.Name = "guna2CustomGradientPanel38";
-            guna2CustomGradientPanel38.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges22;
+            guna2CustomGradientPanel38.ShadowDecoration.CustomizableEdges = customizableEdges22;
             guna2CustomGradientPanel38.Size = new Size(675, 52);
             guna2CustomGradientPanel38.TabIndex = 73;
             // 
@@ -386,7 +386,7 @@ namespace TBoost2
             // 
             Proxy.BackColor = Color.FromArgb(30, 20, 45);
             Proxy.BorderRadius = 10;
-            Proxy.CustomizableEdges = guna2CustomizableEdges23;
+            Proxy.CustomizableEdges = customizableEdges23;
             Proxy.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Proxy.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Proxy.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -398,7 +398,7 @@ namespace TBoost2
             Proxy.ForeColor = Color.White;
             Proxy.Location = new Point(570, 6);
             Proxy.Name = "Proxy";
-            Proxy.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges24;
+            Proxy.ShadowDecoration.CustomizableEdges = customizableEdges24;
             Proxy.Size = new Size(80, 40);
             Proxy.TabIndex = 5;
             Proxy.Text = "Solve";
@@ -422,7 +422,7 @@ namespace TBoost2
             guna2CustomGradientPanel39.BorderRadius = 20;
             guna2CustomGradientPanel39.Controls.Add(TaskManager);
             guna2CustomGradientPanel39.Controls.Add(label38);
-            guna2CustomGradientPanel39.CustomizableEdges = guna2CustomizableEdges25;
+            guna2CustomGradientPanel39.CustomizableEdges = customizableEdges25;
             guna2CustomGradientPanel39.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel39.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel39.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -430,7 +430,7 @@ namespace TBoost2
             guna2CustomGradientPanel39.Location = new Point(3, 2074);
             guna2CustomGradientPanel39.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel39.Name = "guna2CustomGradientPanel39";
-            guna2CustomGradientPanel39.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges26;
+            guna2CustomGradientPanel39.ShadowDecoration.CustomizableEdges = customizableEdges26;
             guna2CustomGradientPanel39.Size = new Size(675, 52);
             guna2CustomGradientPanel39.TabIndex = 74;
             // 
@@ -438,7 +438,7 @@ namespace TBoost2
             // 
             TaskManager.BackColor = Color.FromArgb(30, 20, 45);
             TaskManager.BorderRadius = 10;
-            TaskManager.CustomizableEdges = guna2CustomizableEdges27;
+            TaskManager.CustomizableEdges = customizableEdges27;
             TaskManager.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             TaskManager.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             TaskManager.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -450,7 +450,7 @@ namespace TBoost2
             TaskManager.ForeColor = Color.White;
             TaskManager.Location = new Point(570, 6);
             TaskManager.Name = "TaskManager";
-            TaskManager.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges28;
+            TaskManager.ShadowDecoration.CustomizableEdges = customizableEdges28;
             TaskManager.Size = new Size(80, 40);
             TaskManager.TabIndex = 5;
             TaskManager.Text = "Solve";
@@ -474,7 +474,7 @@ namespace TBoost2
             guna2CustomGradientPanel40.BorderRadius = 20;
             guna2CustomGradientPanel40.Controls.Add(InThePlain);
             guna2CustomGradientPanel40.Controls.Add(label39);
-            guna2CustomGradientPanel40.CustomizableEdges = guna2CustomizableEdges29;
+            guna2CustomGradientPanel40.CustomizableEdges = customizableEdges29;
             guna2CustomGradientPanel40.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel40.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel40.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -482,7 +482,7 @@ namespace TBoost2
             guna2CustomGradientPanel40.Location = new Point(3, 2130);
             guna2CustomGradientPanel40.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel40.Name = "guna2CustomGradientPanel40";
-            guna2CustomGradientPanel40.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges30;
+            guna2CustomGradientPanel40.ShadowDecoration.CustomizableEdges = customizableEdges30;
             guna2CustomGradientPanel40.Size = new Size(675, 52);
             guna2CustomGradientPanel40.TabIndex = 75;
             // 
@@ -490,7 +490,7 @@ namespace TBoost2
             // 
             InThePlain.BackColor = Color.FromArgb(30, 20, 45);
             InThePlain.BorderRadius = 10;
-            InThePlain.CustomizableEdges = guna2CustomizableEdges31;
+            InThePlain.CustomizableEdges = customizableEdges31;
             InThePlain.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             InThePlain.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             InThePlain.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -502,7 +502,7 @@ namespace TBoost2
             InThePlain.ForeColor = Color.White;
             InThePlain.Location = new Point(570, 6);
             InThePlain.Name = "InThePlain";
-            InThePlain.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges32;
+            InThePlain.ShadowDecoration.CustomizableEdges = customizableEdges32;
             InThePlain.Size = new Size(80, 40);
             InThePlain.TabIndex = 5;
             InThePlain.Text = "Solve";
@@ -526,7 +526,7 @@ namespace TBoost2
             guna2CustomGradientPanel41.BorderRadius = 20;
             guna2CustomGradientPanel41.Controls.Add(RemoteControl);
             guna2CustomGradientPanel41.Controls.Add(label40);
-            guna2CustomGradientPanel41.CustomizableEdges = guna2CustomizableEdges33;
+            guna2CustomGradientPanel41.CustomizableEdges = customizableEdges33;
             guna2CustomGradientPanel41.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel41.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel41.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -534,7 +534,7 @@ namespace TBoost2
             guna2CustomGradientPanel41.Location = new Point(3, 2186);
             guna2CustomGradientPanel41.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel41.Name = "guna2CustomGradientPanel41";
-            guna2CustomGradientPanel41.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges34;
+            guna2CustomGradientPanel41.ShadowDecoration.CustomizableEdges = customizableEdges34;
             guna2CustomGradientPanel41.Size = new Size(675, 52);
             guna2CustomGradientPanel41.TabIndex = 76;
             // 
@@ -542,7 +542,7 @@ namespace TBoost2
             // 
             RemoteControl.BackColor = Color.FromArgb(30, 20, 45);
             RemoteControl.BorderRadius = 10;
-            RemoteControl.CustomizableEdges = guna2CustomizableEdges35;
+            RemoteControl.CustomizableEdges = customizableEdges35;
             RemoteControl.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             RemoteControl.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             RemoteControl.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -554,7 +554,7 @@ namespace TBoost2
             RemoteControl.ForeColor = Color.White;
             RemoteControl.Location = new Point(570, 6);
             RemoteControl.Name = "RemoteControl";
-            RemoteControl.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges36;
+            RemoteControl.ShadowDecoration.CustomizableEdges = customizableEdges36;
             RemoteControl.Size = new Size(80, 40);
             RemoteControl.TabIndex = 5;
             RemoteControl.Text = "Solve";
@@ -578,7 +578,7 @@ namespace TBoost2
             guna2CustomGradientPanel42.BorderRadius = 20;
             guna2CustomGradientPanel42.Controls.Add(Com);
             guna2CustomGradientPanel42.Controls.Add(label41);
-            guna2CustomGradientPanel42.CustomizableEdges = guna2CustomizableEdges37;
+            guna2CustomGradientPanel42.CustomizableEdges = customizableEdges37;
             guna2CustomGradientPanel42.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel42.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel42.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -586,7 +586,7 @@ namespace TBoost2
             guna2CustomGradientPanel42.Location = new Point(3, 2242);
             guna2CustomGradientPanel42.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel42.Name = "guna2CustomGradientPanel42";
-            guna2CustomGradientPanel42.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges38;
+            guna2CustomGradientPanel42.ShadowDecoration.CustomizableEdges = customizableEdges38;
             guna2CustomGradientPanel42.Size = new Size(675, 52);
             guna2CustomGradientPanel42.TabIndex = 77;
             // 
@@ -594,7 +594,7 @@ namespace TBoost2
             // 
             Com.BackColor = Color.FromArgb(30, 20, 45);
             Com.BorderRadius = 10;
-            Com.CustomizableEdges = guna2CustomizableEdges39;
+            Com.CustomizableEdges = customizableEdges39;
             Com.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Com.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Com.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -606,7 +606,7 @@ namespace TBoost2
             Com.ForeColor = Color.White;
             Com.Location = new Point(570, 6);
             Com.Name = "Com";
-            Com.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges40;
+            Com.ShadowDecoration.CustomizableEdges = customizableEdges40;
             Com.Size = new Size(80, 40);
             Com.TabIndex = 5;
             Com.Text = "Solve";
@@ -630,7 +630,7 @@ namespace TBoost2
             guna2CustomGradientPanel43.BorderRadius = 20;
             guna2CustomGradientPanel43.Controls.Add(Printers);
             guna2CustomGradientPanel43.Controls.Add(label42);
-            guna2CustomGradientPanel43.CustomizableEdges = guna2CustomizableEdges41;
+            guna2CustomGradientPanel43.CustomizableEdges = customizableEdges41;
             guna2CustomGradientPanel43.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel43.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel43.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -638,7 +638,7 @@ namespace TBoost2
             guna2CustomGradientPanel43.Location = new Point(3, 2298);
             guna2CustomGradientPanel43.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel43.Name = "guna2CustomGradientPanel43";
-            guna2CustomGradientPanel43.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges42;
+            guna2CustomGradientPanel43.ShadowDecoration.CustomizableEdges = customizableEdges42;
             guna2CustomGradientPanel43.Size = new Size(675, 52);
             guna2CustomGradientPanel43.TabIndex = 78;
             // 
@@ -646,7 +646,7 @@ namespace TBoost2
             // 
             Printers.BackColor = Color.FromArgb(30, 20, 45);
             Printers.BorderRadius = 10;
-            Printers.CustomizableEdges = guna2CustomizableEdges43;
+            Printers.CustomizableEdges = customizableEdges43;
             Printers.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Printers.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Printers.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -658,7 +658,7 @@ namespace TBoost2
             Printers.ForeColor = Color.White;
             Printers.Location = new Point(570, 6);
             Printers.Name = "Printers";
-            Printers.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges44;
+            Printers.ShadowDecoration.CustomizableEdges = customizableEdges44;
             Printers.Size = new Size(80, 40);
             Printers.TabIndex = 5;
             Printers.Text = "Solve";
@@ -682,7 +682,7 @@ namespace TBoost2
             guna2CustomGradientPanel44.BorderRadius = 20;
             guna2CustomGradientPanel44.Controls.Add(Raid);
             guna2CustomGradientPanel44.Controls.Add(label43);
-            guna2CustomGradientPanel44.CustomizableEdges = guna2CustomizableEdges45;
+            guna2CustomGradientPanel44.CustomizableEdges = customizableEdges45;
             guna2CustomGradientPanel44.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel44.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel44.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -690,7 +690,7 @@ namespace TBoost2
             guna2CustomGradientPanel44.Location = new Point(3, 2354);
             guna2CustomGradientPanel44.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel44.Name = "guna2CustomGradientPanel44";
-            guna2CustomGradientPanel44.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges46;
+            guna2CustomGradientPanel44.ShadowDecoration.CustomizableEdges = customizableEdges46;
             guna2CustomGradientPanel44.Size = new Size(675, 52);
             guna2CustomGradientPanel44.TabIndex = 79;
             // 
@@ -698,7 +698,7 @@ namespace TBoost2
             // 
             Raid.BackColor = Color.FromArgb(30, 20, 45);
             Raid.BorderRadius = 10;
-            Raid.CustomizableEdges = guna2CustomizableEdges47;
+            Raid.CustomizableEdges = customizableEdges47;
             Raid.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Raid.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Raid.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -710,7 +710,7 @@ namespace TBoost2
             Raid.ForeColor = Color.White;
             Raid.Location = new Point(570, 6);
             Raid.Name = "Raid";
-            Raid.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges48;
+            Raid.ShadowDecoration.CustomizableEdges = customizableEdges48;
             Raid.Size = new Size(80, 40);
             Raid.TabIndex = 5;
             Raid.Text = "Solve";
@@ -734,7 +734,7 @@ namespace TBoost2
             guna2CustomGradientPanel45.BorderRadius = 20;
             guna2CustomGradientPanel45.Controls.Add(Wifi);
             guna2CustomGradientPanel45.Controls.Add(label44);
-            guna2CustomGradientPanel45.CustomizableEdges = guna2CustomizableEdges49;
+            guna2CustomGradientPanel45.CustomizableEdges = customizableEdges49;
             guna2CustomGradientPanel45.FillColor = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel45.FillColor2 = Color.FromArgb(30, 20, 45);
             guna2CustomGradientPanel45.FillColor3 = Color.FromArgb(30, 20, 45);
@@ -742,7 +742,7 @@ namespace TBoost2
             guna2CustomGradientPanel45.Location = new Point(3, 2410);
             guna2CustomGradientPanel45.Margin = new Padding(3, 2, 3, 2);
             guna2CustomGradientPanel45.Name = "guna2CustomGradientPanel45";
-            guna2CustomGradientPanel45.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges50;
+            guna2CustomGradientPanel45.ShadowDecoration.CustomizableEdges = customizableEdges50;
             guna2CustomGradientPanel45.Size = new Size(675, 52);
             guna2CustomGradientPanel45.TabIndex = 80;
             // 
@@ -750,7 +750,7 @@ namespace TBoost2
             // 
             Wifi.BackColor = Color.FromArgb(30, 20, 45);
             Wifi.BorderRadius = 10;
-            Wifi.CustomizableEdges = guna2CustomizableEdges51;
+            Wifi.CustomizableEdges = customizableEdges51;
             Wifi.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
             Wifi.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
             Wifi.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
@@ -762,7 +762,7 @@ namespace TBoost2
             Wifi.ForeColor = Color.White;
             Wifi.Location = new Point(570, 6);
             Wifi.Name = "Wifi";
-            Wifi.ShadowDecoration.CustomizableEdges = guna2CustomizableEdges52;
+            Wifi.ShadowDecoration.CustomizableEdges = customizableEdges52;
             Wifi.Size = new Size(80, 40);
             Wifi.TabIndex = 5;
             Wifi.Text = "Solve";
