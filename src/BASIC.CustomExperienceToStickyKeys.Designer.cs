@@ -1,7 +1,6 @@
 /*
  * Styles and places 219x120 cards, wiring each switch's Click to a handler here.
  */
-using Guna.UI2.WinForms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Guna.UI2.WinForms;
 
 namespace TBoost2
 {

@@ -3,19 +3,7 @@
  * three-line description, a title, an "Activate" label, a divider and a switch whose Click calls
  * its handler.
  */
-using System;
-using System.Security.Principal;
-using Microsoft.Win32;
 using System.Windows.Forms;
-using System.Drawing;
-using System.Net.Http;
-using System.Text.Json;
-using System.Net.NetworkInformation;
-using System.Security.Cryptography;
-using System.Buffers;
-using System.Collections.Concurrent;
-using HidSharp;
-using System.Management;
 
 namespace TBoost2
 {

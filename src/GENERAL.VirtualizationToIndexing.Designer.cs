@@ -2,7 +2,6 @@
  * Builds tweak cards, each with a title, description and click-wired toggle switch.
  */
 using System.Drawing;
-using System.Security.Principal;
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Suite;
 

@@ -2,7 +2,6 @@
  * Styles the troubleshooting rows, each a title label plus a "Solve" button wired to its own click
  * handler.
  */
-using System;
 using System.Windows.Forms;
 
 namespace TBoost2

@@ -2,19 +2,8 @@
  * Builds the page: a left column of category filter buttons beside a scrolling list of rows, each
  * a label with a Solve button wired to a click handler.
  */
-using Guna.UI2.WinForms;
-using System.Net.Http;
-
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Security.Principal;
-using System.Text.Encodings.Web;
-using System.Text.Json;
-using System.Text.Json.Serialization;
-using System.Text.Unicode;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.Win32;
 
 namespace TBoost2
 {

@@ -2,12 +2,8 @@
  * Builds each troubleshooting row as a panel holding a title label and a Solve button wired to its
  * repair handler.
  */
-using System.Management;
-using Guna.UI2.WinForms;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Runtime.InteropServices;
 
 namespace TBoost2
 {

@@ -2,16 +2,8 @@
  * Lays out stacked 675×52 rows, 56 pixels apart, each pairing a title label with a "Solve" button
  * wired to its click handler.
  */
-using System;
 using System.Drawing;
-using Guna.UI2.WinForms;
-using Microsoft.Win32;
-using System.Management;
-using System.Security.Principal;
-using System.Text.Json;
 using System.Windows.Forms;
-
-
 
 namespace TBoost2
 {

@@ -2,16 +2,6 @@
  * Builds the last eight rounded troubleshooting rows, each pairing a title label with a Solve
  * button wired to its fix handler.
  */
-using System;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Management;
-using System.Runtime.CompilerServices;
-using System.Text.Json;
-using System.Windows.Forms;
-using Guna.UI2.WinForms;
-using Microsoft.Win32;
-
 namespace TBoost2;
 
 public partial class Solves : System.Windows.Forms.UserControl
