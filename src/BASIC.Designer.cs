@@ -168,7 +168,7 @@ namespace TBoost2
             label21 = new System.Windows.Forms.Label();
             guna2HtmlLabel19 = new Guna.UI2.WinForms.Guna2HtmlLabel();
             panel20 = new System.Windows.Forms.Panel();
-            DISABLE_REINSTALING = new Guna.UI2.WinForms.Guna2ToggleSwitch();
+            DISABLE_REINSTALLING = new Guna.UI2.WinForms.Guna2ToggleSwitch();
             guna2CustomGradientPanel21 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
             guna2TextBox21 = new Guna.UI2.WinForms.Guna2TextBox();
             listBox21 = new System.Windows.Forms.ListBox();
@@ -409,7 +409,7 @@ namespace TBoost2
             DISABLE_TRANSPARENCY.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
             DISABLE_TRANSPARENCY.UncheckedState.InnerBorderRadius = 2;
             DISABLE_TRANSPARENCY.UncheckedState.InnerColor = System.Drawing.Color.White;
-            DISABLE_TRANSPARENCY.CheckedChanged += DISABLE_TRANSPARENCYY;
+            DISABLE_TRANSPARENCY.CheckedChanged += Disable_transparency;
             // 
             // guna2CustomGradientPanel1
             // 
@@ -532,7 +532,7 @@ namespace TBoost2
             DISABLE_ANIMATIONS.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
             DISABLE_ANIMATIONS.UncheckedState.InnerBorderRadius = 2;
             DISABLE_ANIMATIONS.UncheckedState.InnerColor = System.Drawing.Color.White;
-            DISABLE_ANIMATIONS.CheckedChanged += DISABLE_ANMATIONS;
+            DISABLE_ANIMATIONS.CheckedChanged += Disable_animations;
             // 
             // guna2CustomGradientPanel2
             // 
@@ -655,7 +655,7 @@ namespace TBoost2
             DISABLE_BLUETOOTH.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
             DISABLE_BLUETOOTH.UncheckedState.InnerBorderRadius = 2;
             DISABLE_BLUETOOTH.UncheckedState.InnerColor = System.Drawing.Color.White;
-            DISABLE_BLUETOOTH.CheckedChanged += DISABLEE_BLUETOOTH;
+            DISABLE_BLUETOOTH.CheckedChanged += Disable_bluetooth;
             // 
             // guna2CustomGradientPanel3
             // 
@@ -778,7 +778,7 @@ namespace TBoost2
             DISABLE_ERROR_REPORTING.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
             DISABLE_ERROR_REPORTING.UncheckedState.InnerBorderRadius = 2;
             DISABLE_ERROR_REPORTING.UncheckedState.InnerColor = System.Drawing.Color.White;
-            DISABLE_ERROR_REPORTING.CheckedChanged += Disablee_Error_Reporting;
+            DISABLE_ERROR_REPORTING.CheckedChanged += Disable_error_reporting;
             // 
             // guna2CustomGradientPanel5
             // 

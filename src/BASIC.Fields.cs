@@ -146,7 +146,7 @@ namespace TBoost2
         private System.Windows.Forms.Label label21;
         private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel19;
         private System.Windows.Forms.Panel panel20;
-        private Guna.UI2.WinForms.Guna2ToggleSwitch DISABLE_REINSTALING;
+        private Guna.UI2.WinForms.Guna2ToggleSwitch DISABLE_REINSTALLING;
         private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel21;
         private Guna.UI2.WinForms.Guna2TextBox guna2TextBox21;
         private System.Windows.Forms.ListBox listBox21;

@@ -407,7 +407,7 @@ public partial class BASIC
         guna2CustomGradientPanel20.Controls.Add(label21);
         guna2CustomGradientPanel20.Controls.Add(guna2HtmlLabel19);
         guna2CustomGradientPanel20.Controls.Add(panel20);
-        guna2CustomGradientPanel20.Controls.Add(DISABLE_REINSTALING);
+        guna2CustomGradientPanel20.Controls.Add(DISABLE_REINSTALLING);
         guna2CustomGradientPanel20.CustomizableEdges = customizableEdges99;
         guna2CustomGradientPanel20.FillColor = System.Drawing.Color.FromArgb(30, 20, 45);
         guna2CustomGradientPanel20.FillColor2 = System.Drawing.Color.FromArgb(30, 20, 45);
@@ -492,30 +492,30 @@ public partial class BASIC
         panel20.Size = new System.Drawing.Size(219, 2);
         panel20.TabIndex = 2;
         // 
-        // DISABLE_REINSTALING
+        // DISABLE_REINSTALLING
         // 
-        DISABLE_REINSTALING.AutoRoundedCorners = true;
-        DISABLE_REINSTALING.BackColor = System.Drawing.Color.FromArgb(30, 20, 45);
-        DISABLE_REINSTALING.CheckedState.BorderColor = System.Drawing.Color.FromArgb(107, 33, 168);
-        DISABLE_REINSTALING.CheckedState.FillColor = System.Drawing.Color.FromArgb(107, 33, 168);
-        DISABLE_REINSTALING.CheckedState.InnerBorderColor = System.Drawing.Color.White;
-        DISABLE_REINSTALING.CheckedState.InnerColor = System.Drawing.Color.White;
-        DISABLE_REINSTALING.Cursor = System.Windows.Forms.Cursors.Hand;
-        DISABLE_REINSTALING.CustomizableEdges = customizableEdges103;
-        DISABLE_REINSTALING.Location = new System.Drawing.Point(147, 98);
-        DISABLE_REINSTALING.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-        DISABLE_REINSTALING.Name = "DISABLE_REINSTALING";
-        DISABLE_REINSTALING.ShadowDecoration.Color = System.Drawing.Color.Indigo;
-        DISABLE_REINSTALING.ShadowDecoration.CustomizableEdges = customizableEdges104;
-        DISABLE_REINSTALING.Size = new System.Drawing.Size(40, 20);
-        DISABLE_REINSTALING.TabIndex = 0;
-        DISABLE_REINSTALING.UncheckedState.BorderColor = System.Drawing.Color.FromArgb(45, 38, 64);
-        DISABLE_REINSTALING.UncheckedState.BorderRadius = 6;
-        DISABLE_REINSTALING.UncheckedState.FillColor = System.Drawing.Color.FromArgb(45, 38, 64);
-        DISABLE_REINSTALING.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
-        DISABLE_REINSTALING.UncheckedState.InnerBorderRadius = 2;
-        DISABLE_REINSTALING.UncheckedState.InnerColor = System.Drawing.Color.White;
-        DISABLE_REINSTALING.Click += new System.EventHandler(Stop_reinstalling);
+        DISABLE_REINSTALLING.AutoRoundedCorners = true;
+        DISABLE_REINSTALLING.BackColor = System.Drawing.Color.FromArgb(30, 20, 45);
+        DISABLE_REINSTALLING.CheckedState.BorderColor = System.Drawing.Color.FromArgb(107, 33, 168);
+        DISABLE_REINSTALLING.CheckedState.FillColor = System.Drawing.Color.FromArgb(107, 33, 168);
+        DISABLE_REINSTALLING.CheckedState.InnerBorderColor = System.Drawing.Color.White;
+        DISABLE_REINSTALLING.CheckedState.InnerColor = System.Drawing.Color.White;
+        DISABLE_REINSTALLING.Cursor = System.Windows.Forms.Cursors.Hand;
+        DISABLE_REINSTALLING.CustomizableEdges = customizableEdges103;
+        DISABLE_REINSTALLING.Location = new System.Drawing.Point(147, 98);
+        DISABLE_REINSTALLING.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+        DISABLE_REINSTALLING.Name = "DISABLE_REINSTALLING";
+        DISABLE_REINSTALLING.ShadowDecoration.Color = System.Drawing.Color.Indigo;
+        DISABLE_REINSTALLING.ShadowDecoration.CustomizableEdges = customizableEdges104;
+        DISABLE_REINSTALLING.Size = new System.Drawing.Size(40, 20);
+        DISABLE_REINSTALLING.TabIndex = 0;
+        DISABLE_REINSTALLING.UncheckedState.BorderColor = System.Drawing.Color.FromArgb(45, 38, 64);
+        DISABLE_REINSTALLING.UncheckedState.BorderRadius = 6;
+        DISABLE_REINSTALLING.UncheckedState.FillColor = System.Drawing.Color.FromArgb(45, 38, 64);
+        DISABLE_REINSTALLING.UncheckedState.InnerBorderColor = System.Drawing.Color.White;
+        DISABLE_REINSTALLING.UncheckedState.InnerBorderRadius = 2;
+        DISABLE_REINSTALLING.UncheckedState.InnerColor = System.Drawing.Color.White;
+        DISABLE_REINSTALLING.Click += new System.EventHandler(Stop_reinstalling);
         // 
         // guna2CustomGradientPanel21
         // 

@@ -130,7 +130,7 @@ namespace TBoost2
             OFFICE_TELEMETRY_OFF.Checked = OfficeTelemetry.IsOn();
             DISABLE_XBOX.Checked = Xbox.IsOn();
             DISABLE_GAMEDVR.Checked = GameDvr.IsOn();
-            DISABLE_REINSTALING.Checked = Reinstalling.IsOn();
+            DISABLE_REINSTALLING.Checked = Reinstalling.IsOn();
             REMOVE_EDGE.Checked = Edge.IsOn();
             DISABLE_PRINTING.Checked = Printing.IsOn();
             CUSTOM_EXPERIENCE_OFF.Checked = CustomExperience.IsOn();
@@ -145,22 +145,22 @@ namespace TBoost2
             MENUSHOWDELAYOFF.Checked = MenuShowDelay.IsOn();
         }
 
-        private void DISABLE_ANMATIONS(object sender, EventArgs e)
+        private void Disable_animations(object sender, EventArgs e)
         {
             Animations.Set(DISABLE_ANIMATIONS.Checked);
         }
 
-        private void DISABLEE_BLUETOOTH(object sender, EventArgs e)
+        private void Disable_bluetooth(object sender, EventArgs e)
         {
             Bluetooth.Set(DISABLE_BLUETOOTH.Checked);
         }
 
-        private void Disablee_Error_Reporting(object sender, EventArgs e)
+        private void Disable_error_reporting(object sender, EventArgs e)
         {
             ErrorReporting.Set(DISABLE_ERROR_REPORTING.Checked);
         }
 
-        private void DISABLE_TRANSPARENCYY(object sender, EventArgs e)
+        private void Disable_transparency(object sender, EventArgs e)
         {
             Transparency.Set(DISABLE_TRANSPARENCY.Checked);
         }
@@ -242,7 +242,7 @@ namespace TBoost2
 
         private void Stop_reinstalling(object sender, EventArgs e)
         {
-            Reinstalling.Set(DISABLE_REINSTALING.Checked);
+            Reinstalling.Set(DISABLE_REINSTALLING.Checked);
         }
 
         private void Remove_Edge(object sender, EventArgs e)

@@ -134,7 +134,7 @@ namespace TBoost2
             label20 = new System.Windows.Forms.Label();
             guna2HtmlLabel19 = new Guna.UI2.WinForms.Guna2HtmlLabel();
             panel20 = new System.Windows.Forms.Panel();
-            PROTEXTION_MODE_OFF = new Guna.UI2.WinForms.Guna2ToggleSwitch();
+            PROTECTION_MODE_OFF = new Guna.UI2.WinForms.Guna2ToggleSwitch();
             guna2CustomGradientPanel21 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
             guna2TextBox21 = new Guna.UI2.WinForms.Guna2TextBox();
             listBox21 = new System.Windows.Forms.ListBox();

@@ -128,7 +128,7 @@ namespace TBoost2
         private System.Windows.Forms.Label label20;
         private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel19;
         private System.Windows.Forms.Panel panel20;
-        private Guna.UI2.WinForms.Guna2ToggleSwitch PROTEXTION_MODE_OFF;
+        private Guna.UI2.WinForms.Guna2ToggleSwitch PROTECTION_MODE_OFF;
         private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel21;
         private Guna.UI2.WinForms.Guna2TextBox guna2TextBox21;
         private System.Windows.Forms.ListBox listBox21;

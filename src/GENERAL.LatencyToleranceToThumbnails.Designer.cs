@@ -580,7 +580,7 @@ namespace TBoost2
             NETWORK_DISCOVERY_OFF.UncheckedState.InnerBorderColor = Color.White;
             NETWORK_DISCOVERY_OFF.UncheckedState.InnerBorderRadius = 2;
             NETWORK_DISCOVERY_OFF.UncheckedState.InnerColor = Color.White;
-            NETWORK_DISCOVERY_OFF.Click += Netowrk_discovery_off;
+            NETWORK_DISCOVERY_OFF.Click += Network_discovery_off;
             // 
             // guna2CustomGradientPanel27
             // 

@@ -120,7 +120,7 @@ namespace TBoost2
             PAGING_EXECUTIVE_OFF.Checked = PagingExecutive.IsOn();
             LARGE_SYSTEM_CACHE.Checked = SystemCache.IsOn();
             DISABLE_MITIGATIONS.Checked = Mitigations.IsOn();
-            PROTEXTION_MODE_OFF.Checked = ProtectionMode.IsOn();
+            PROTECTION_MODE_OFF.Checked = ProtectionMode.IsOn();
             DISABLE_INDEXING.Checked = Indexing.IsOn();
             SET_LATENCY_TOLERANCE.Checked = LatencyTolerance.IsOn();
             SET_TIMESTAMP_INTERVAL.Checked = TimestampInterval.IsOn();
@@ -231,9 +231,9 @@ namespace TBoost2
             Mitigations.Set(DISABLE_MITIGATIONS.Checked);
         }
 
-        private void Protextion_mode_off(object sender, EventArgs e)
+        private void Protection_mode_off(object sender, EventArgs e)
         {
-            ProtectionMode.Set(PROTEXTION_MODE_OFF.Checked);
+            ProtectionMode.Set(PROTECTION_MODE_OFF.Checked);
         }
 
         private void Disable_indexing(object sender, EventArgs e)
@@ -261,7 +261,7 @@ namespace TBoost2
             MeteredConnection.Set(METERED_CONNECTION_OFF.Checked);
         }
 
-        private void Netowrk_discovery_off(object sender, EventArgs e)
+        private void Network_discovery_off(object sender, EventArgs e)
         {
             NetworkDiscovery.Set(NETWORK_DISCOVERY_OFF.Checked);
         }

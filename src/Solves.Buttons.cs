@@ -31,7 +31,7 @@ namespace TBoost2
             ["SecondMonitor"] = "Hardware", ["Nvidia3Dsettings"] = "Hardware", ["Camera"] = "Hardware",
             ["Printers"] = "Hardware",
             ["AllJoyn"] = "Network", ["ANTIzapret"] = "Network", ["IPv6"] = "Network",
-            ["VPNandsecurityprotocools"] = "Network", ["WebDAV"] = "Network", ["Proxy"] = "Network",
+            ["VPNandsecurityprotocols"] = "Network", ["WebDAV"] = "Network", ["Proxy"] = "Network",
             ["InThePlain"] = "Network", ["RemoteControl"] = "Network", ["Wifi"] = "Network",
             ["CrossDevice"] = "Network",
             ["BitLocker"] = "Security", ["CFGkeys"] = "Security", ["Firewall"] = "Security",
@@ -285,7 +285,7 @@ namespace TBoost2
             new Tweak(Tweak.Service("iphlpsvc", 2)).Set(false);
         }
 
-        private void VPNANDSECURITYPROTOCOOLS(object sender, EventArgs e)
+        private void VPNANDSECURITYPROTOCOLS(object sender, EventArgs e)
         {
             FilteringEngine.Set(false);
             new Tweak(

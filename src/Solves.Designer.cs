@@ -153,7 +153,7 @@ namespace TBoost2
             IPv6 = new Guna.UI2.WinForms.Guna2GradientButton();
             label31 = new Label();
             guna2CustomGradientPanel33 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
-            VPNandsecurityprotocools = new Guna.UI2.WinForms.Guna2GradientButton();
+            VPNandsecurityprotocols = new Guna.UI2.WinForms.Guna2GradientButton();
             label32 = new Label();
             guna2CustomGradientPanel34 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
             WebDAV = new Guna.UI2.WinForms.Guna2GradientButton();

@@ -111,7 +111,7 @@ namespace TBoost2
         private Guna.UI2.WinForms.Guna2GradientButton IPv6;
         private System.Windows.Forms.Label label31;
         private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel33;
-        private Guna.UI2.WinForms.Guna2GradientButton VPNandsecurityprotocools;
+        private Guna.UI2.WinForms.Guna2GradientButton VPNandsecurityprotocols;
         private System.Windows.Forms.Label label32;
         private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel34;
         private Guna.UI2.WinForms.Guna2GradientButton WebDAV;

@@ -104,7 +104,7 @@ namespace TBoost2
             // guna2CustomGradientPanel33
             // 
             guna2CustomGradientPanel33.BorderRadius = 20;
-            guna2CustomGradientPanel33.Controls.Add(VPNandsecurityprotocools);
+            guna2CustomGradientPanel33.Controls.Add(VPNandsecurityprotocols);
             guna2CustomGradientPanel33.Controls.Add(label32);
             guna2CustomGradientPanel33.CustomizableEdges = customizableEdges1;
             guna2CustomGradientPanel33.FillColor = Color.FromArgb(30, 20, 45);
@@ -118,27 +118,27 @@ namespace TBoost2
             guna2CustomGradientPanel33.Size = new Size(675, 52);
             guna2CustomGradientPanel33.TabIndex = 68;
             // 
-            // VPNandsecurityprotocools
+            // VPNandsecurityprotocols
             // 
-            VPNandsecurityprotocools.BackColor = Color.FromArgb(30, 20, 45);
-            VPNandsecurityprotocools.BorderRadius = 10;
-            VPNandsecurityprotocools.CustomizableEdges = customizableEdges3;
-            VPNandsecurityprotocools.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
-            VPNandsecurityprotocools.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
-            VPNandsecurityprotocools.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
-            VPNandsecurityprotocools.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
-            VPNandsecurityprotocools.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
-            VPNandsecurityprotocools.FillColor = System.Drawing.Color.FromArgb(107, 33, 168);
-            VPNandsecurityprotocools.FillColor2 = System.Drawing.Color.FromArgb(147, 51, 234);
-            VPNandsecurityprotocools.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
-            VPNandsecurityprotocools.ForeColor = Color.White;
-            VPNandsecurityprotocools.Location = new Point(570, 6);
-            VPNandsecurityprotocools.Name = "VPNandsecurityprotocools";
-            VPNandsecurityprotocools.ShadowDecoration.CustomizableEdges = customizableEdges4;
-            VPNandsecurityprotocools.Size = new Size(80, 40);
-            VPNandsecurityprotocools.TabIndex = 5;
-            VPNandsecurityprotocools.Text = "Solve";
-            VPNandsecurityprotocools.Click += VPNANDSECURITYPROTOCOOLS;
+            VPNandsecurityprotocols.BackColor = Color.FromArgb(30, 20, 45);
+            VPNandsecurityprotocols.BorderRadius = 10;
+            VPNandsecurityprotocols.CustomizableEdges = customizableEdges3;
+            VPNandsecurityprotocols.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            VPNandsecurityprotocols.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            VPNandsecurityprotocols.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            VPNandsecurityprotocols.DisabledState.FillColor2 = System.Drawing.Color.FromArgb(169, 169, 169);
+            VPNandsecurityprotocols.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            VPNandsecurityprotocols.FillColor = System.Drawing.Color.FromArgb(107, 33, 168);
+            VPNandsecurityprotocols.FillColor2 = System.Drawing.Color.FromArgb(147, 51, 234);
+            VPNandsecurityprotocols.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
+            VPNandsecurityprotocols.ForeColor = Color.White;
+            VPNandsecurityprotocols.Location = new Point(570, 6);
+            VPNandsecurityprotocols.Name = "VPNandsecurityprotocols";
+            VPNandsecurityprotocols.ShadowDecoration.CustomizableEdges = customizableEdges4;
+            VPNandsecurityprotocols.Size = new Size(80, 40);
+            VPNandsecurityprotocols.TabIndex = 5;
+            VPNandsecurityprotocols.Text = "Solve";
+            VPNandsecurityprotocols.Click += VPNANDSECURITYPROTOCOLS;
             // 
             // label32
             // 

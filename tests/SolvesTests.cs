@@ -41,7 +41,7 @@ namespace TBoost2.Tests
         [InlineData("Nvidia3Dsettings", Services + "NVDisplay.ContainerLocalSystem", "Start", 4, 2)]
         [InlineData("SoundLevel", Hkcu + @"Software\Microsoft\Multimedia\Audio", "UserDuckingPreference", 0, null)]
         [InlineData("Nahimic", Services + "NahimicService", "Start", 4, 2)]
-        [InlineData("VPNandsecurityprotocools", Services + "RasMan", "Start", 4, 3)]
+        [InlineData("VPNandsecurityprotocols", Services + "RasMan", "Start", 4, 3)]
         [InlineData("WebDAV", Services + "WebClient", "Start", 4, 3)]
         [InlineData("Camera", Policies + @"Windows\AppPrivacy", "LetAppsAccessCamera", 2, null)]
         [InlineData("MetaLink", Services + "OVRService", "Start", 4, 2)]
