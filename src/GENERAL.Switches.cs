@@ -8,11 +8,11 @@ namespace TBoost2
         private const string Power = ControlKey + "Power";
         private const string Kernel = ControlKey + @"Session Manager\kernel";
         private const string MemoryManagementKey = ControlKey + @"Session Manager\Memory Management";
-        private const string FileSystem = ControlKey + "FileSystem";
+        internal const string FileSystem = ControlKey + "FileSystem";
         private const string DeviceGuard = ControlKey + "DeviceGuard";
         private const string MediaCost = Tweak.Hklm + @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\NetworkList\DefaultMediaCost";
-        private const string AppPrivacy = Tweak.Hklm + @"SOFTWARE\Policies\Microsoft\Windows\AppPrivacy";
-        private const string Explorer = Tweak.Hkcu + @"Software\Microsoft\Windows\CurrentVersion\Explorer";
+        internal const string AppPrivacy = Tweak.Hklm + @"SOFTWARE\Policies\Microsoft\Windows\AppPrivacy";
+        internal const string Explorer = Tweak.Hkcu + @"Software\Microsoft\Windows\CurrentVersion\Explorer";
         private const string Audio = Tweak.Hklm + @"SOFTWARE\Microsoft\Windows\CurrentVersion\Audio";
         private const string Dwm = Tweak.Hklm + @"SOFTWARE\Microsoft\Windows\Dwm";
 

@@ -8,7 +8,6 @@ namespace TBoost2
     public partial class Solves
     {
         private const string Policies = Tweak.Hklm + @"SOFTWARE\Policies\Microsoft\";
-        private const string AppPrivacy = Policies + @"Windows\AppPrivacy";
 
         private static readonly Tweak AudioServices = new Tweak(
             Tweak.Service("Audiosrv", 2), Tweak.Service("AudioEndpointBuilder", 2));
@@ -131,8 +130,7 @@ namespace TBoost2
 
         private void FASTALTTAB(object sender, EventArgs e)
         {
-            new Tweak(
-                (Tweak.Hkcu + @"Software\Microsoft\Windows\CurrentVersion\Explorer", "AltTabSettings", 1, null)).Set(false);
+            new Tweak((GENERAL.Explorer, "AltTabSettings", 1, null)).Set(false);
         }
 
         private void XBOX(object sender, EventArgs e)
@@ -172,13 +170,13 @@ namespace TBoost2
         private void MICROPHONE(object sender, EventArgs e)
         {
             AudioServices.Set(false);
-            new Tweak((AppPrivacy, "LetAppsAccessMicrophone", 2, null)).Set(false);
+            new Tweak((GENERAL.AppPrivacy, "LetAppsAccessMicrophone", 2, null)).Set(false);
         }
 
         private void SSDOPTIMIZATION(object sender, EventArgs e)
         {
             new Tweak(
-                (Tweak.Hklm + @"SYSTEM\CurrentControlSet\Control\FileSystem", "DisableDeleteNotification", 1, 0),
+                (GENERAL.FileSystem, "DisableDeleteNotification", 1, 0),
                 Tweak.Service("defragsvc", 3)).Set(false);
         }
 
@@ -303,7 +301,7 @@ namespace TBoost2
         {
             new Tweak(
                 Tweak.Service("FrameServer", 3),
-                (AppPrivacy, "LetAppsAccessCamera", 2, null),
+                (GENERAL.AppPrivacy, "LetAppsAccessCamera", 2, null),
                 (Policies + "Camera", "AllowCamera", 0, null)).Set(false);
         }
 
